@@ -40,8 +40,7 @@ public class Paddle : MonoBehaviour
             // goes upward only while the offset is under about 1.57.
             rigidbody2D.velocity = new Vector2(speed * Mathf.Sin(num), speed * Mathf.Cos(num));
             count++;
-            Debug.Log(new System.Text.StringBuilder().Append("count = ").Append(count).Append(", speed = ").Append(speed)
-                .ToString());
+            Debug.Log("count = " + count + ", speed = " + speed);
             if (count % 32 == 0)
             {
                 speed *= 1.3f;
