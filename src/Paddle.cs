@@ -33,12 +33,12 @@ public class Paddle : MonoBehaviour
         {
             Rigidbody2D rigidbody2D = collision.gameObject.rigidbody2D;
             Vector3 position = transform.position;
-            Vector3 position2 = collision.gameObject.transform.position;
-            float num = position.x - position2.x;
+            Vector3 ballPosition = collision.gameObject.transform.position;
+            float offset = position.x - ballPosition.x;
             // Offset is the paddle x minus the ball x, used directly as radians. The speed is
             // always the same whatever the offset. A ball left of centre is sent right. The ball
             // goes upward only while the offset is under about 1.57.
-            rigidbody2D.velocity = new Vector2(speed * Mathf.Sin(num), speed * Mathf.Cos(num));
+            rigidbody2D.velocity = new Vector2(speed * Mathf.Sin(offset), speed * Mathf.Cos(offset));
             count++;
             Debug.Log("count = " + count + ", speed = " + speed);
             if (count % 32 == 0)
