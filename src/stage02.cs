@@ -16,8 +16,7 @@ public class stage02 : MonoBehaviour
         // units around its start.
         double y = transform.position.y + 0.005 * Mathf.Cos(theta);
         Vector3 position = transform.position;
-        float y2 = (float)y;
-        transform.position = new Vector3(position.x, y2, position.z);
+        transform.position = new Vector3(position.x, (float)y, position.z);
         theta += 0.01f;
     }
 }

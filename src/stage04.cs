@@ -16,8 +16,7 @@ public class stage04 : MonoBehaviour
         // around its start.
         double x = transform.position.x + 0.008 * Mathf.Cos(theta);
         Vector3 position = transform.position;
-        float x2 = (float)x;
-        transform.position = new Vector3(x2, position.y, position.z);
+        transform.position = new Vector3((float)x, position.y, position.z);
         theta += 0.01f;
     }
 }
